@@ -1,0 +1,45 @@
+using System.Collections.ObjectModel;
+using PortableDeviceApiLib;
+
+namespace NORSANEX.WPD
+{
+    /// <summary>
+    /// Devices attached to the computer. The list is filled only by Refresh.
+    /// </summary>
+    public class PortableDeviceCollection : Collection<PortableDevice>
+    {
+        private readonly PortableDeviceManager _deviceManager;
+
+        public PortableDeviceCollection()
+        {
+            _deviceManager = new PortableDeviceManager();
+        }
+
+        public void Refresh()
+        {
+            // Updates the manager's list first, so devices attached since construction are
+            // included.
+            _deviceManager.RefreshDeviceList();
+
+            // One element, so deviceIds[0] is a valid ref for the sizing call.
+            var deviceIds = new string[1];
+            uint count = 1;
+
+            // First call retrieves the number of devices
+            _deviceManager.GetDevices(ref deviceIds[0], ref count);
+            // With no devices, the collection is left unchanged.
+            if (count == 0)
+            {
+                return;
+            }
+            deviceIds=new string[count];
+             //now call the device again with an actual pointer
+            _deviceManager.GetDevices(ref deviceIds[0], ref count);
+
+            foreach (string deviceId in deviceIds)
+            {
+                 Add(new PortableDevice( deviceId));
+            }
+        }
+    }
+}
