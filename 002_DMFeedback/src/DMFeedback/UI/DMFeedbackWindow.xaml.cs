@@ -85,5 +85,20 @@ namespace DMFeedback.UI
         {
             (DataContext as DMFeedbackWindowViewModel).ContentRenderedCommand.Execute(null);
         }
+
+        private void UserName_OnLostFocus(object sender, RoutedEventArgs e)
+        {
+            (DataContext as DMFeedbackWindowViewModel).UserNameLostFocusCommand.Execute(null);
+        }
+
+        private void Email_OnLostFocus(object sender, RoutedEventArgs e)
+        {
+            (DataContext as DMFeedbackWindowViewModel).UserEmailLostFocusCommand.Execute(null);
+        }
+
+        private void FeedbackText_OnLostFocus(object sender, RoutedEventArgs e)
+        {
+            (DataContext as DMFeedbackWindowViewModel).FeedbackTextLostFocusCommand.Execute(null);
+        }
     }
 }
