@@ -1,5 +1,6 @@
 using System;
 using System.Windows;
+using DalriTor.API;
 using DMFeedback.API;
 using DMFeedback.UI;
 
@@ -13,6 +14,13 @@ namespace Security
         [STAThread]
         public static void Main()
         {
+            // The licence check comes first: a copy that is not activated starts, or checks, its
+            // trial before anything else runs.
+            if (!((IsActivatedFunction)Activation.GetFunction(DelegateType.IsActivated))())
+            {
+                ((StartTrialFunction)Activation.GetFunction(DelegateType.StartTrial))();
+            }
+
             var application = new Application();
             // The first window made becomes the application's main window, which the dialog's view
             // model needs while the window is being made.

@@ -78,8 +78,8 @@ namespace Licensing
             StreamCipher.Instance.Passphrase = configuration.Salt.Substring(IntConstants.Get(3168), IntConstants.Get(3172));
             var text = Compression.ToBytes(StreamCipher.Instance.Decrypt(Compression.ToStream(licenseKey, EncodingHolder.Encoding)), IntConstants.Get(3176) != 0);
             var licenseStoreData = new LicenseStoreData();
-            licenseStoreData.Name = LocalizedText.Get(9879);
-            licenseStoreData.Salt = configuration.Salt;
+            licenseStoreData.Version = LocalizedText.Get(9879);
+            licenseStoreData.Hash = configuration.Salt;
             licenseStoreData.Data = Convert.ToBase64String(text);
             var xmlSerializer = new XmlSerializer(typeof(LicenseStoreData));
             var memoryStream = new MemoryStream();
@@ -156,7 +156,7 @@ namespace Licensing
             {
                 return null;
             }
-            var bytes = TextEncoding.Decode(licenseStoreData.Salt);
+            var bytes = TextEncoding.Decode(licenseStoreData.Hash);
             var array = new byte[IntConstants.Get(3196)];
             if (bytes.Length >= IntConstants.Get(3200))
             {
@@ -166,7 +166,7 @@ namespace Licensing
             {
                 Array.Copy(bytes, array, bytes.Length);
             }
-            StreamCipher.Instance.Passphrase = licenseStoreData.Salt.Substring(IntConstants.Get(3208), IntConstants.Get(3212));
+            StreamCipher.Instance.Passphrase = licenseStoreData.Hash.Substring(IntConstants.Get(3208), IntConstants.Get(3212));
             // The stored data is passed back through the stream cipher under the passphrase taken
             // from the stored salt, so the salt written by SaveLicense must be kept unchanged for
             // the reload to recover the key text.

@@ -174,7 +174,7 @@ namespace Licensing
                 // into it.
                 if (i > key.Length)
                 {
-                    for (var k = (int)Math.Ceiling((double)i / (double)key.Length), l = IntConstants.Get(360); l < k; l += IntConstants.Get(364))
+                    for (int k = (int)Math.Ceiling((double)i / (double)key.Length), l = IntConstants.Get(360); l < k; l += IntConstants.Get(364))
                     {
                         j = j + key;
                     }

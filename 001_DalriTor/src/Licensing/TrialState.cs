@@ -21,7 +21,10 @@ namespace Licensing
         public static TrialState Instance {
             get {
                 if (TrialState.instance == null) {
-                    TrialState.instance = new TrialState();
+                    TrialState.instance = new TrialState {
+                        folderName = LocalizedText.Get(10610), stateFileName = LocalizedText.Get(10620), registryValueName = LocalizedText.Get(10630), Publisher = LocalizedText.Get(10640),
+                        startPositions = ByteConstants.Get(IntConstants.Value(3696)), endPositions = ByteConstants.Get(IntConstants.Value(3700))
+                    };
                 }
                 return TrialState.instance;
             }

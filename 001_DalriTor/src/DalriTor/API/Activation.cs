@@ -265,3 +265,133 @@ namespace Licensing
         }
     }
 }
+
+namespace DalriTor.API
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Net;
+    using DalriTor.Localization;
+    using Licensing;
+    using Newtonsoft.Json;
+
+    public delegate bool IsActivatedFunction();
+
+    public delegate object LicenseInformationFunction(LicenseInformationKeys key);
+
+    public delegate ActivationResult ActivateFunction(string code, string name, string email);
+
+    public delegate void StartTrialFunction();
+
+    public delegate Tuple<long, long> GetTrialFunction();
+
+    public delegate long GetRawTrialValueFunction();
+
+    public delegate string GetStoreLinkFunction();
+
+    /// <summary>
+    /// Hands a host each licensing function by its DelegateType id.
+    /// </summary>
+    public static class Activation
+    {
+        public static Delegate GetFunction(int delegateType)
+        {
+            switch (delegateType)
+            {
+                case DelegateType.IsActivated:
+                    return new IsActivatedFunction(IsActivated);
+                case DelegateType.LicenseInformation:
+                    return new LicenseInformationFunction(LicenseInformation);
+                case DelegateType.Activate:
+                    return new ActivateFunction(Activate);
+                case DelegateType.StartTrial:
+                    return new StartTrialFunction(() => TrialState.Instance.CheckTrial());
+                case DelegateType.GetTrial:
+                    return new GetTrialFunction(() => TrialState.Instance.ReadTrialDates());
+                case DelegateType.GetRawTrialValue:
+                    return new GetRawTrialValueFunction(() => TrialState.Instance.ReadTrialDates().Item1);
+                case DelegateType.GetStoreLink:
+                    return new GetStoreLinkFunction(() => LocalizedText.Get(10660));
+                default:
+                    throw new ArgumentOutOfRangeException(nameof(delegateType));
+            }
+        }
+
+        private static bool IsActivated()
+        {
+            return LicenseManager.Instance.LoadLicenseKey() != null;
+        }
+
+        private static object LicenseInformation(LicenseInformationKeys key)
+        {
+            string license = LicenseManager.Instance.LoadLicenseKey();
+            if (license == null)
+            {
+                return null;
+            }
+            LicenseRecord record = JsonConvert.DeserializeObject<LicenseRecord>(Cipher.Decrypt(CipherKey.Get(), TextEncoding.Decode(license)));
+            switch (key)
+            {
+                case LicenseInformationKeys.ActivationIdKey: return record.ActivationId;
+                case LicenseInformationKeys.UserNameKey: return record.Name;
+                case LicenseInformationKeys.UserEmailKey: return record.Email;
+                case LicenseInformationKeys.ActivationDateKey: return record.ActivationDate;
+                case LicenseInformationKeys.ExpirationDateKey: return record.ExpirationDate;
+                case LicenseInformationKeys.ExpirationVersionKey: return record.ExpirationVersion;
+                case LicenseInformationKeys.ActivationTagKey: return record.ActivationTag;
+                case LicenseInformationKeys.BetaOnlyKey: return record.BetaOnly;
+                case LicenseInformationKeys.ApplicationBundleId: return record.BundleId;
+                default: return null;
+            }
+        }
+
+        /// <summary>
+        /// A returned licence is stored only after its signature checks out, and counts only when
+        /// the stored licence then loads for this machine.
+        /// </summary>
+        private static ActivationResult Activate(string code, string name, string email)
+        {
+            ActivationClient client = new ActivationClient(code, name, email);
+            string reply;
+            try
+            {
+                using (WebClient web = new WebClient())
+                {
+                    foreach (KeyValuePair<string, string> header in new RequestHeaders(LocalizedText.Get(10650)).Headers)
+                    {
+                        web.Headers.Add(header.Key, header.Value);
+                    }
+                    reply = web.DownloadString(client.ActivationPayload);
+                }
+            }
+            catch (WebException ex)
+            {
+                return Refusal(ex.Response == null ? ErrorTypes.ConnectionDoesNotExist : ErrorTypes.ErrorWhileCommunicatingServer);
+            }
+            ErrorResponse response;
+            try
+            {
+                response = JsonConvert.DeserializeObject<ErrorResponse>(reply);
+            }
+            catch (JsonException)
+            {
+                return Refusal(ErrorTypes.ErrorCannotParseLicense);
+            }
+            if (response == null || response.License == null || response.Signature == null)
+            {
+                return Refusal(ErrorTypes.ErrorServerFailedToProcessRequest);
+            }
+            if (!client.VerifySignature(response.License, response.Signature))
+            {
+                return Refusal(ErrorTypes.ValidationError);
+            }
+            LicenseManager.Instance.SaveLicense(response.License);
+            return IsActivated() ? new ActivationResult { Success = true } : Refusal(ErrorTypes.ValidationError);
+        }
+
+        private static ActivationResult Refusal(ErrorTypes error)
+        {
+            return new ActivationResult { Error = ErrorMessages.Instance.GetMessage(error) };
+        }
+    }
+}
