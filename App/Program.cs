@@ -3,6 +3,7 @@ using System.Windows;
 using DalriTor.API;
 using DMFeedback.API;
 using DMFeedback.UI;
+using NORSANEX;
 
 namespace Security
 {
@@ -22,6 +23,16 @@ namespace Security
             }
 
             var application = new Application();
+
+            // The device toolkit is set going: its shared configuration names the program, and the
+            // device manager's notifications run from start-up until the program exits.
+            var config = Config.getInstance();
+            config.appName(typeof(Program).Assembly.GetName().Name);
+            config.appVersion(typeof(Program).Assembly.GetName().Version.ToString());
+            var deviceManager = DeviceManager.getInstance();
+            deviceManager.startNotifications();
+            application.Exit += (sender, args) => deviceManager.stopNotifications();
+
             // The first window made becomes the application's main window, which the dialog's view
             // model needs while the window is being made.
             application.Run(new DMFeedbackWindow(FeedbackTypes.Feedback));

@@ -933,14 +933,14 @@ public class Backup : BasicObject, IDatasetObject {
   /// </summary>
   public UInt64            Size                         { get {
                                                           if (_Size == 0)
-                                                            _Size = (UInt64)NORSANEX.Helpers.FileSystemUtils.GetDirectorySize(ITunesBackupPath);
+                                                            _Size = (UInt64)NORSANEXToolKit.itemSize(ITunesBackupPath);
                                                           return _Size; }}
   /// <summary>
   /// The formatted text is built from the cached Size once, and it is never rebuilt after that.
   /// </summary>
   public String            SizeFormatted                { get {
                                                           if (_SizeFormatted == null)
-                                                            _SizeFormatted = NORSANEX.Helpers.FileSize.StringForDataSizeAppleFlavor(Size);
+                                                            _SizeFormatted = NORSANEXToolKit.bytesToHumanReadable(Size, false);
                                                           return _SizeFormatted; }}
 
   /// <summary>

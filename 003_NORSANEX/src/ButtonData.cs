@@ -28,8 +28,8 @@ public class ButtonData : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(swigCMemOwn) {
-          swigCMemOwn = false;
+        if(bg) {
+          bg = false;
           NORSANEXToolKitPINVOKE.delete_ButtonData(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

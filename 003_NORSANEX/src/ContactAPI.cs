@@ -69,8 +69,8 @@ public class ContactAPI : IDisposable {
   /// The new wrapper owns the returned native object, so disposing it frees that object. The
   /// wrapper already exists if the pending exception is thrown, and its finalizer then releases it.
   /// </summary>
-  public Contac_AutoPointer ContactFromIContactFile(string filePath) {
-    Contac_AutoPointer ret = new Contac_AutoPointer(NORSANEXToolKitPINVOKE.ContactAPI_ContactFromIContactFile(swigCPtr, filePath), true);
+  public Contact_AutoPointer ContactFromIContactFile(string filePath) {
+    Contact_AutoPointer ret = new Contact_AutoPointer(NORSANEXToolKitPINVOKE.ContactAPI_ContactFromIContactFile(swigCPtr, filePath), true);
     if (NORSANEXToolKitPINVOKE.SWIGPendingException.Pending) throw NORSANEXToolKitPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

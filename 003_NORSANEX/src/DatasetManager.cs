@@ -37,10 +37,10 @@ public class DatasetManager : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        // swigCMemOwn is shared with the base, so once it is cleared here the base Dispose only
+        // bg is shared with the base, so once it is cleared here the base Dispose only
         // drops its handle and does not delete again.
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
+        if (bg) {
+          bg = false;
           NORSANEXToolKitPINVOKE.delete_DatasetManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -36,8 +36,8 @@ public class DatasetMobileOperation : DatasetOperation {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
+        if (bg) {
+          bg = false;
           NORSANEXToolKitPINVOKE.delete_DatasetMobileOperation(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -12,7 +12,7 @@ public class DateTime : BasicObject, IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
-  internal DateTime(IntPtr cPtr, bool cMemoryOwn) {
+  internal DateTime(IntPtr cPtr, bool cMemoryOwn) : base(NORSANEXToolKitPINVOKE.DateTime_SWIGUpcast(cPtr), false) {
     swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }

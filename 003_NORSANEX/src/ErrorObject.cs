@@ -107,8 +107,8 @@ public class ErrorObject : BasicObject {
       // Only the derived handle is released here. The base Dispose then clears its own handle
       // after ownership has been reset.
       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
+        if (bg) {
+          bg = false;
           NORSANEXToolKitPINVOKE.delete_ErrorObject(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);

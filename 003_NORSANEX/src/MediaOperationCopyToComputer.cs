@@ -33,8 +33,8 @@ class MediaOperationCopyToComputer : DatasetMobileOperation {
 	public override void Dispose() {
 		lock(this) {
 			if (swigCPtr.Handle != global::System.IntPtr.Zero) {
-				if (swigCMemOwn) {
-					swigCMemOwn = false;
+				if (bg) {
+					bg = false;
 					NORSANEXToolKitPINVOKE.delete_MediaOperationCopyToComputer(swigCPtr);
 				}
 				swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);

@@ -86,7 +86,7 @@ public class MediaPlaylist : BasicObject, IDatasetObject {
   	{ 
 	  	get {
 	  		if( !HasSwigHandle() ) {
-	  			Debugging.Obbevik.Warning("This MediaPlaylist object has not SWIG Hadle...(returninfg an empty array)");
+	  			System.Diagnostics.Trace.TraceWarning("This MediaPlaylist object has not SWIG Hadle...(returninfg an empty array)");
 				return new System.Collections.Generic.List<MediaTrack>();
 	        }
 		    System.Collections.Generic.List<MediaTrack> l = new System.Collections.Generic.List<MediaTrack>();
@@ -132,8 +132,8 @@ public class MediaPlaylist : BasicObject, IDatasetObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
+        if (bg) {
+          bg = false;
           NORSANEXToolKitPINVOKE.delete_MediaPlaylist(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);

@@ -329,7 +329,7 @@ public class Operation : BasicObject, NORSANEX.Data.IXSerializable {
     OperationStatus = NORSANEX.Operation.Status.StatusSuccess;
     Paused = false;
     Stopped = true;
-    Message = NORSANEX.Helpers.L10N.Localize("OperationAborted_Info");
+    Message = NORSANEXToolKit.NORSANEX_L10N("OperationAborted_Info");
   }
 
   /// <summary>
@@ -448,8 +448,8 @@ public class Operation : BasicObject, NORSANEX.Data.IXSerializable {
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
+        if (bg) {
+          bg = false;
           NORSANEXToolKitPINVOKE.delete_Operation(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

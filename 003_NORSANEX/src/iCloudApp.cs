@@ -28,8 +28,8 @@ public class iCloudApp : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(swigCMemOwn) {
-          swigCMemOwn = false;
+        if(bg) {
+          bg = false;
           NORSANEXToolKitPINVOKE.delete_iCloudApp(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

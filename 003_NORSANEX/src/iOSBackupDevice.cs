@@ -29,8 +29,8 @@ public class iOSBackupDevice : iOSDevice {
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
-        if (swigCMemOwn) {
-          swigCMemOwn = false;
+        if (bg) {
+          bg = false;
           NORSANEXToolKitPINVOKE.delete_iOSBackupDevice(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
