@@ -58,8 +58,8 @@ namespace Security.Tests
         [Fact]
         public void AConfigValueIsKept()
         {
-            Config.getInstance().tempFolder("/var/tmp/security");
-            Assert.Equal("/var/tmp/security", Config.getInstance().tempFolder());
+            Config.getInstance().tempFolder("cache/security");
+            Assert.Equal("cache/security", Config.getInstance().tempFolder());
         }
 
         [Fact]
