@@ -1,8 +1,11 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Windows;
 using DalriTor.API;
 using DMFeedback.API;
 using DMFeedback.UI;
+using DMFramework;
 using NORSANEX;
 
 namespace Security
@@ -21,6 +24,12 @@ namespace Security
             {
                 ((StartTrialFunction)Activation.GetFunction(DelegateType.StartTrial))();
             }
+
+            // The parts write their log through Trace; it goes to the log file that the feedback
+            // dialog shows and sends, written through as each line comes.
+            Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(DMFrameworkSettings.LogFile)));
+            Trace.Listeners.Add(new TextWriterTraceListener(DMFrameworkSettings.LogFile));
+            Trace.AutoFlush = true;
 
             var application = new Application();
 

@@ -86,7 +86,15 @@ namespace DMFeedback.API
 
         public string LoadLogs()
         {
-            return File.Exists(DMFrameworkSettings.LogFile) ? File.ReadAllText(DMFrameworkSettings.LogFile) : string.Empty;
+            if (!File.Exists(DMFrameworkSettings.LogFile))
+            {
+                return string.Empty;
+            }
+            // The program's Trace listener keeps the log open for writing while it runs.
+            using (var reader = new StreamReader(new FileStream(DMFrameworkSettings.LogFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+            {
+                return reader.ReadToEnd();
+            }
         }
 
         public string LoadPreferences()

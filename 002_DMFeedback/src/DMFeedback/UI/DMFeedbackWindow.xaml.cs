@@ -83,7 +83,11 @@ namespace DMFeedback.UI
 
         private void DMFeedbackWindow_OnContentRendered(object sender, System.EventArgs e)
         {
-            (DataContext as DMFeedbackWindowViewModel).ContentRenderedCommand.Execute(null);
+            var viewModel = DataContext as DMFeedbackWindowViewModel;
+            viewModel.ContentRenderedCommand.Execute(null);
+            // The field LoadForm flagged, the first one still to fill in, takes the focus.
+            (viewModel.ShouldFocusUserName ? userName : viewModel.ShouldFocusUserEmail ? email
+                : viewModel.ShouldFocusFeedbackText ? feedbackText : viewModel.ShouldFocusSendButton ? (UIElement)SendButton : null)?.Focus();
         }
 
         private void UserName_OnLostFocus(object sender, RoutedEventArgs e)
