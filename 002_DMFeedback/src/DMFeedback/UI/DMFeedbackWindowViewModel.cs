@@ -703,9 +703,8 @@ namespace DMFeedback.UI
             formData.UserName = UserName;
             formData.UserEmail = UserEmail;
             formData.IsSuccessful = successful;
-            // A clean successful send always stores consent as true. A save from close or failure
-            // keeps the user's choice.
-            formData.SendAnonymousInfo = (successful && !fromClose) || SendAnonymousInfo;
+            // Every save keeps the user's choice.
+            formData.SendAnonymousInfo = SendAnonymousInfo;
             formData.IsFromClose = fromClose;
 
             if (!successful || fromClose)
