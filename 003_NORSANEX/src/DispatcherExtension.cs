@@ -11,7 +11,7 @@ namespace NORSANEX
         /// </summary>
         public static void DelayInvoke(this Dispatcher source, TimeSpan delay, Action action)
         {
-            DispatcherTimer delayTimer = new DispatcherTimer();
+            DispatcherTimer delayTimer = new DispatcherTimer(DispatcherPriority.Background, source);
             delayTimer.Interval = delay;
             delayTimer.Tick += (sender, e) => 
             {
