@@ -335,11 +335,15 @@ public class Operation : BasicObject, NORSANEX.Data.IXSerializable {
   /// <summary>
   /// Copies the other operation's current effective values, native or local, into local overrides,
   /// so afterwards this instance no longer follows its own native state for these fields. The Error
-  /// getter may return null on a detached instance with no error set, and it is dereferenced
-  /// directly.
+  /// getter may return null on a detached instance with no error set; the other operation's error
+  /// is then taken as it is.
   /// </summary>
   public void CopyPropertiesFromOperation(Operation operation) {
-    Error.CopyPropertiesFromError(operation.Error);
+    var error = Error;
+    if (error == null)
+      Error = operation.Error;
+    else
+      error.CopyPropertiesFromError(operation.Error);
     OperationRunType = operation.OperationRunType;
     OperationStatus = operation.OperationStatus;
     OperationType = operation.OperationType;
@@ -365,15 +369,14 @@ public class Operation : BasicObject, NORSANEX.Data.IXSerializable {
   }
 
   /// <summary>
-  /// Writes effective values, except OperationType, which writes the raw nullable field. An
-  /// operation whose type was never set locally therefore stores null for it.
+  /// Writes effective values; OperationType is written as NORSANEXOperationType.
   /// </summary>
   public SerializedXObject XSerialize(SerializedXDocument document) {
     var o = SerializedXObject.Create(typeof(Operation), document);
     o.AddProperty("Error", Error);
     o.AddProperty("OperationRunType", OperationRunType);
     o.AddProperty("OperationStatus", OperationStatus);
-    o.AddProperty("OperationType", _OperationType);
+    o.AddProperty("OperationType", (NORSANEXOperationType)OperationType);
     o.AddProperty("Paused", Paused);
     o.AddProperty("Stopped", Stopped);
     o.AddProperty("Title", Title);

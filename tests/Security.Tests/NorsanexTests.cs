@@ -86,6 +86,10 @@ namespace Security.Tests
             Assert.Null(detached.Error);
             Assert.Equal("", detached.IconPath);
             Assert.Equal(Operation.RunType.RunTypeASync, detached.OperationRunType);
+
+            detached.CopyPropertiesFromOperation(read);
+            Assert.Equal("Disk full", detached.Error.Message);
+            Assert.Equal("Copy", detached.Title);
         }
 
         [Fact]
