@@ -34,13 +34,13 @@ public class Shortcut : BasicObject {
     get { if (!HasSwigHandle()) return string.Empty; else return url() ?? string.Empty; }
   }
   /// <summary>
-  /// Built from the icon path, not from Url; new Uri throws UriFormatException when the path is not
+  /// Built from Url; new Uri throws UriFormatException when the URL is not
   /// an absolute URI.
   /// </summary>
   public Uri Uri {
     get {
       if (!HasSwigHandle()) return null;
-      string path = iconPath();
+      string path = url();
       return string.IsNullOrEmpty(path) ? null : new Uri(path);
     }
   }

@@ -43,6 +43,7 @@ namespace Security.Tests
             shortcuts.addObject(new Shortcut("https://first.example"));
             shortcuts.addObject(new Shortcut("https://second.example"));
             Assert.Equal(new[] { "https://first.example", "https://second.example" }, shortcuts.ToList().Select(s => s.Url));
+            Assert.Equal(new Uri("https://first.example"), new Shortcut("https://first.example").Uri);
 
             var empty = new Shortcut_ObjectVector();
             Assert.Empty(empty.ToList());
