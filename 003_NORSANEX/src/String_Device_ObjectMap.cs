@@ -14,9 +14,12 @@ public class String_Device_ObjectMap : ObjectMapBase<string, Device>, IDisposabl
 
         public override Device ObjectForKey(string key)
         {
-            // A missing key can give null here, and the type() call below would then throw instead
-            // of returning null.
+            // A missing key can give null here, and null is then returned as is.
             Device device = base.ObjectForKey(key);
+            if (device == null)
+            {
+                return null;
+            }
             // Only the iOS and iPod kinds are converted, so every other kind comes back as a plain
             // Device.
             if (device.type() == Device.Type.TypeiOS)

@@ -26,6 +26,7 @@ namespace Security.Tests
                 Assert.True(udids.IndexOf("udid-newer") < udids.IndexOf("udid-older"));
                 Assert.Equal("Older", deviceManager.DeviceWithUDID("udid-older").name());
                 Assert.Null(deviceManager.DeviceWithUDID("udid-unknown"));
+                Assert.Null(deviceManager.devices().ObjectForKey("udid-unknown"));
             }
             finally
             {
