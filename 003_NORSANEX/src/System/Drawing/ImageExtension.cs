@@ -16,6 +16,7 @@ namespace System.Drawing
                 // after this method returns. Any failure gives null.
                 var s = new MemoryStream();
                 image.Save(s, System.Drawing.Imaging.ImageFormat.Bmp);
+                s.Position = 0;
                 return BitmapFrame.Create(s);
             }
             catch { }
