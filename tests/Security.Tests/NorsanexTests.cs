@@ -134,6 +134,7 @@ namespace Security.Tests
             var devices = new PortableDeviceCollection();
             Assert.Empty(devices);
             devices.Refresh();
+            devices.Refresh();
             Assert.Equal(new[] { "usb#first", "usb#second" }, devices.Select(d => d.DeviceId));
         }
     }

@@ -20,6 +20,7 @@ namespace NORSANEX.WPD
             // Updates the manager's list first, so devices attached since construction are
             // included.
             _deviceManager.RefreshDeviceList();
+            Clear();
 
             // One element, so deviceIds[0] is a valid ref for the sizing call.
             var deviceIds = new string[1];
@@ -27,7 +28,7 @@ namespace NORSANEX.WPD
 
             // First call retrieves the number of devices
             _deviceManager.GetDevices(ref deviceIds[0], ref count);
-            // With no devices, the collection is left unchanged.
+            // With no devices, the collection is left empty.
             if (count == 0)
             {
                 return;
