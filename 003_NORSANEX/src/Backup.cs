@@ -54,10 +54,10 @@ public class Backup : BasicObject, IDatasetObject {
     // SuppressFinalize and base.Dispose again.
     lock (this) {
       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
-        // delete_Backup runs only while bg is true. Clearing bg before the call means a second
+        // delete_Backup runs only while swigCMemOwn is true. Clearing swigCMemOwn before the call means a second
         // pass through this block cannot delete the native object twice.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_Backup(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);

@@ -33,7 +33,7 @@ public class BackupItem : BasicObject {
   }
 
   /// <summary>
-  /// Runs both from explicit disposal and from the finalizer. Clearing bg before
+  /// Runs both from explicit disposal and from the finalizer. Clearing swigCMemOwn before
   /// delete_BackupItem and zeroing swigCPtr afterwards makes a second call a no-op, so the native
   /// object is freed at most once.
   /// </summary>
@@ -42,8 +42,8 @@ public class BackupItem : BasicObject {
       if (swigCPtr.Handle != IntPtr.Zero) {
         // Only instances that own their native memory delete it; wrappers created with cMemoryOwn
         // false just drop the handle.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_BackupItem(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -32,8 +32,8 @@ public class BackupManager :  DatasetManager {
 	      			if(swigCPtr.Handle != IntPtr.Zero) {
 		   		// Native memory is freed only when this wrapper owns it. getInstance wrappers
 		   		// never do.
-		   		if(bg) {
-		        		bg = false;
+		   		if(swigCMemOwn) {
+		        		swigCMemOwn = false;
 		      			NORSANEXToolKitPINVOKE.delete_BackupManager(swigCPtr);
 		   		}
 		   		swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);

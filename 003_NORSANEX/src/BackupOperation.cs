@@ -37,8 +37,8 @@ public class BackupOperation :  Operation {
   	public override void Dispose() {
     		lock(this) {
 	      			if(swigCPtr.Handle != IntPtr.Zero) {
-		   		if(bg) {
-		        		bg = false;
+		   		if(swigCMemOwn) {
+		        		swigCMemOwn = false;
 		      			NORSANEXToolKitPINVOKE.delete_BackupOperation(swigCPtr);
 		   		}
 		   		swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);

@@ -10,10 +10,10 @@ namespace NORSANEX {
 /// </summary>
 public class BasicObject : IDisposable {
   private HandleRef swigCPtr;
-  protected bool bg;
+  protected bool swigCMemOwn;
 
   internal BasicObject(IntPtr cPtr, bool cMemoryOwn) {
-    bg = cMemoryOwn;
+    swigCMemOwn = cMemoryOwn;
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -28,8 +28,8 @@ public class BasicObject : IDisposable {
   public virtual void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_BasicObject(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

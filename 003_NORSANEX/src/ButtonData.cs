@@ -28,8 +28,8 @@ public class ButtonData : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ButtonData(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -28,8 +28,8 @@ public class CallManager : DatasetMobileManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_CallManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

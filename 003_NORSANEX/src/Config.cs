@@ -41,8 +41,8 @@ public class Config : BasicObject {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // The flag tested here is cleared before delete_Config runs, so a second Dispose or the
         // finalizer cannot delete the same native object twice.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_Config(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

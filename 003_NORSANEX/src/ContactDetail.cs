@@ -34,8 +34,8 @@ public class ContactDetail : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ContactDetail(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -36,15 +36,15 @@ public class ContactManager : DatasetMobileManager {
 
   /// <summary>
   /// Safe to call more than once: the handle is zeroed after the first call, and the native delete
-  /// runs only while bg is still set.
+  /// runs only while swigCMemOwn is still set.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        // bg is the ownership flag from the base class. It is cleared before the delete so a
+        // swigCMemOwn is the ownership flag from the base class. It is cleared before the delete so a
         // second call cannot free the object twice.
-        if (bg != false) {
-          bg = false;
+        if (swigCMemOwn != false) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ContactManager(swigCPtr);
         }
         // The handle is zeroed whether or not this wrapper owned the object, so a borrowed pointer

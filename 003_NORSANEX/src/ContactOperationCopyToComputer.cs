@@ -29,8 +29,8 @@ public class ContactOperationCopyToComputer : DatasetMobileOperation {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg != false) {
-          bg = false;
+        if (swigCMemOwn != false) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ContactOperationCopyToComputer(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -27,8 +27,8 @@ public class ContactOperationCopyToDevice : DatasetMobileOperation {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg != false) {
-          bg = false;
+        if (swigCMemOwn != false) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ContactOperationCopyToDevice(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

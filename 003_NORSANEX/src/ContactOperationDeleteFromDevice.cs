@@ -27,8 +27,8 @@ public class ContactOperationDeleteFromDevice : DatasetMobileOperation {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg != false) {
-          bg = false;
+        if (swigCMemOwn != false) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ContactOperationDeleteFromDevice(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

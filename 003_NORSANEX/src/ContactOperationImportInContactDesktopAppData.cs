@@ -25,8 +25,8 @@ public class ContactOperationImportInContactDesktopAppData : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg != false) {
-          bg = false;
+        if (swigCMemOwn != false) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ContactOperationImportInContactDesktopAppData(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

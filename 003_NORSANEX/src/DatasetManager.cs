@@ -37,10 +37,10 @@ public class DatasetManager : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        // bg is shared with the base, so once it is cleared here the base Dispose only
+        // swigCMemOwn is shared with the base, so once it is cleared here the base Dispose only
         // drops its handle and does not delete again.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_DatasetManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -44,8 +44,8 @@ public class Device : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_Device(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

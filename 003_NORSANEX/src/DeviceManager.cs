@@ -63,8 +63,8 @@ namespace NORSANEX
           if(swigCPtr.Handle != IntPtr.Zero) {
             // The native object is deleted only when this wrapper owns it. The flag is cleared
             // first so a second pass cannot delete it again.
-            if(bg) {
-              bg = false;
+            if(swigCMemOwn) {
+              swigCMemOwn = false;
               NORSANEXToolKitPINVOKE.delete_DeviceManager(swigCPtr);
             }
             // A zeroed handle marks the wrapper as disposed and makes later Dispose calls do

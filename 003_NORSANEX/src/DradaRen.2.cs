@@ -293,8 +293,8 @@ namespace NORSANEX {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ScreenData(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
@@ -412,8 +412,8 @@ namespace NORSANEX {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_Service(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
@@ -567,8 +567,8 @@ namespace NORSANEX {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ServiceManager(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);

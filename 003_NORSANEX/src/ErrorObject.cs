@@ -107,8 +107,8 @@ public class ErrorObject : BasicObject {
       // Only the derived handle is released here. The base Dispose then clears its own handle
       // after ownership has been reset.
       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ErrorObject(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);

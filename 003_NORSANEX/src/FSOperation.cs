@@ -26,8 +26,8 @@ public class FSOperation : Operation {
   public override void Dispose() {
     lock (this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_FSOperation(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

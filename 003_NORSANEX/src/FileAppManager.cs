@@ -30,8 +30,8 @@ public class FileAppManager : DatasetMobileManager {
       if (swigCPtr.Handle != IntPtr.Zero) {
         // Flag is cleared before the delete so a repeated Dispose, even under the lock, can never
         // free the same native object twice.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_FileAppManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -35,10 +35,10 @@ public class HintData : BasicObject {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // Only a wrapper that owns its native object deletes it; wrappers handed out with
         // ownership false leave it to the owner.
-        if(bg) {
+        if(swigCMemOwn) {
           // Ownership is cleared before the delete so a reentrant or repeated call cannot free the
           // same object twice.
-          bg = false;
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_HintData(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -45,8 +45,8 @@ public class LocalFSManager : FSManager {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // The native object is deleted only while this wrapper owns it. The flag is cleared before
         // the delete, so a repeated call cannot free the object twice.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_LocalFSManager(swigCPtr);
         }
         // The handle is reset whether or not the object was owned, so a borrowed pointer is

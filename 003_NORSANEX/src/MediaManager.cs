@@ -33,8 +33,8 @@ public class MediaManager : DatasetMobileManager {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // Native delete runs only while this flag is set, and the flag is cleared before the call,
         // so a second Dispose never deletes the same object twice.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_MediaManager(swigCPtr);
         }
         // Zeroing the handle makes any later Dispose, including the one from the finalizer, skip

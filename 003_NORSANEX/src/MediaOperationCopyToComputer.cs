@@ -33,8 +33,8 @@ class MediaOperationCopyToComputer : DatasetMobileOperation {
 	public override void Dispose() {
 		lock(this) {
 			if (swigCPtr.Handle != global::System.IntPtr.Zero) {
-				if (bg) {
-					bg = false;
+				if (swigCMemOwn) {
+					swigCMemOwn = false;
 					NORSANEXToolKitPINVOKE.delete_MediaOperationCopyToComputer(swigCPtr);
 				}
 				swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);

@@ -132,8 +132,8 @@ public class MediaPlaylist : BasicObject, IDatasetObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_MediaPlaylist(swigCPtr);
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);

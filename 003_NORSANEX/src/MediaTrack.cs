@@ -656,15 +656,15 @@ namespace NORSANEX {
     }
 
     /// <summary>
-    /// Clears bg before the native delete. A second call, including the one from the
+    /// Clears swigCMemOwn before the native delete. A second call, including the one from the
     /// finalizer, finds a zero handle and deletes nothing twice. The handle is zeroed even for
     /// non-owning wrappers, so later native calls see IntPtr.Zero.
     /// </summary>
     public override void Dispose() {
       lock(this) {
         if(swigCPtr.Handle!=IntPtr.Zero ) {
-          if(bg) {
-            bg = false;
+          if(swigCMemOwn) {
+            swigCMemOwn = false;
             NORSANEXToolKitPINVOKE.delete_MediaTrack(swigCPtr);
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);

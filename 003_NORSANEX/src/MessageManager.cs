@@ -27,14 +27,14 @@ public class MessageManager : DatasetMobileManager {
   }
 
   /// <summary>
-  /// Frees the derived native object first, then lets the base clear its own handle; bg is
+  /// Frees the derived native object first, then lets the base clear its own handle; swigCMemOwn is
   /// shared with the base, so the base does not delete it again.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_MessageManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

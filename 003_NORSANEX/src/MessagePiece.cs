@@ -23,8 +23,8 @@ public class MessagePiece : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_MessagePiece(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -451,8 +451,8 @@ public class Operation : BasicObject, NORSANEX.Data.IXSerializable {
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_Operation(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -23,8 +23,8 @@ public class OperationManager : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_OperationManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

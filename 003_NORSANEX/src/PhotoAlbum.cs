@@ -34,14 +34,14 @@ public class PhotoAlbum : BasicObject {
   }
 
   /// <summary>
-  /// Repeat calls are no-ops: once the handle is zeroed, the native delete is skipped. bg is
+  /// Repeat calls are no-ops: once the handle is zeroed, the native delete is skipped. swigCMemOwn is
   /// cleared before the delete so that a second pass can never free the same pointer twice.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_PhotoAlbum(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -33,8 +33,8 @@ public class PhotoManager : DatasetMobileManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_PhotoManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -29,8 +29,8 @@ public class PhotoOperationRemove : FSOperation {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_PhotoOperationRemove(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -53,7 +53,7 @@ public class Shortcut : BasicObject {
   }
 
   /// <summary>
-  /// The base class gets the upcast pointer and owns deletion through the shared bg flag.
+  /// The base class gets the upcast pointer and owns deletion through the shared swigCMemOwn flag.
   /// </summary>
   internal Shortcut(IntPtr cPtr, bool cMemoryOwn) : base(NORSANEXToolKitPINVOKE.Shortcut_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
@@ -70,8 +70,8 @@ public class Shortcut : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_Shortcut(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

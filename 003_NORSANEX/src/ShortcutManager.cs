@@ -98,8 +98,8 @@ public class ShortcutManager : DatasetManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_ShortcutManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

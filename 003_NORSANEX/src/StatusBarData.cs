@@ -25,14 +25,14 @@ public class StatusBarData : BasicObject {
   }
 
   /// <summary>
-  /// Deletes only while bg is true and clears it first, so repeat calls never delete twice. This
+  /// Deletes only while swigCMemOwn is true and clears it first, so repeat calls never delete twice. This
   /// object's handle is zeroed before the base is disposed last.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_StatusBarData(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

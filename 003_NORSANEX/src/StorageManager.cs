@@ -41,8 +41,8 @@ public class StorageManager : DatasetManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           // Only wrappers created with cMemoryOwn true delete the native object; borrowed wrappers
           // just drop their handle.
           NORSANEXToolKitPINVOKE.delete_StorageManager(swigCPtr);

@@ -36,8 +36,8 @@ public class StorageiOSManager : StorageManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_StorageiOSManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -37,13 +37,13 @@ public class StorageiOSPhotoManager : StorageiOSManager {
 
   /// <summary>
   /// Disposal is idempotent. The handle is zeroed after the first call, so the native delete runs
-  /// at most once, and only when bg marks ownership.
+  /// at most once, and only when swigCMemOwn marks ownership.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_StorageiOSPhotoManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -31,8 +31,8 @@ public class StorageiPodManager : StorageManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_StorageiPodManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -32,8 +32,8 @@ public class StorageiPodPhotoManager : StorageiPodManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_StorageiPodPhotoManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -27,8 +27,8 @@ public class StringObject : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_StringObject(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -289,14 +289,14 @@ public class VoiceMail :  BasicObject, IDatasetObject {
   	}
 
   	/// <summary>
-  	/// Ownership (bg) is cleared before the native delete. A finalizer run after an explicit
+  	/// Ownership (swigCMemOwn) is cleared before the native delete. A finalizer run after an explicit
   	/// Dispose then finds a zero handle and does not free twice.
   	/// </summary>
   	public override void Dispose() {
     		lock(this) {
 	      			if(swigCPtr.Handle != IntPtr.Zero) {
-		   		if(bg) {
-		        		bg = false;
+		   		if(swigCMemOwn) {
+		        		swigCMemOwn = false;
 		      			NORSANEXToolKitPINVOKE.delete_VoiceMail(swigCPtr);
 		   		}
 		   		swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);

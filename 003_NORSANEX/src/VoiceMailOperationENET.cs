@@ -32,9 +32,9 @@ public class VoiceMailManager : DatasetMobileManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        // bg is cleared before the delete, so the native manager is deleted at most once.
-        if (bg) {
-          bg = false;
+        // swigCMemOwn is cleared before the delete, so the native manager is deleted at most once.
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_VoiceMailManager(swigCPtr);
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);

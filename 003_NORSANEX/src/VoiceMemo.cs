@@ -180,8 +180,8 @@ public class VoiceMemo :  BasicObject, IDatasetObject {
   	public override void Dispose() {
     		lock(this) {
 	      			if(swigCPtr.Handle != IntPtr.Zero) {
-		   		if(bg) {
-		        		bg = false;
+		   		if(swigCMemOwn) {
+		        		swigCMemOwn = false;
 		      			NORSANEXToolKitPINVOKE.delete_VoiceMemo(swigCPtr);
 		   		}
 		   		swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);

@@ -31,9 +31,9 @@ public class VoiceMemoManager : DatasetMobileManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        // bg is reset before the delete, so the native object is freed only once.
-        if (bg) {
-          bg = false;
+        // swigCMemOwn is reset before the delete, so the native object is freed only once.
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_VoiceMemoManager(swigCPtr);
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);

@@ -237,8 +237,8 @@ public class MobileSync : BasicObject {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // This check runs before the base releases anything, so the delete happens only on the
         // first Dispose.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_MobileSync(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -414,8 +414,8 @@ public class MobileSyncManager : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_MobileSyncManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -543,8 +543,8 @@ public class NoteManager : DatasetMobileManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_NoteManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -682,8 +682,8 @@ public class NotificationCenter : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_NotificationCenter(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -24,8 +24,8 @@ public class iCloudManager : BasicObject {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iCloudManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -28,8 +28,8 @@ public class iOSApp : BasicObject {
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iOSApp(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

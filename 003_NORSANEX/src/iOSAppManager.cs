@@ -28,10 +28,10 @@ public class iOSAppManager : DatasetMobileManager {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        // bg is inherited from the base, so clearing it here also stops the base from
+        // swigCMemOwn is inherited from the base, so clearing it here also stops the base from
         // deleting the object again when base.Dispose runs.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iOSAppManager(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

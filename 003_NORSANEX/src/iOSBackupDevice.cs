@@ -29,8 +29,8 @@ public class iOSBackupDevice : iOSDevice {
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iOSBackupDevice(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -40,10 +40,10 @@ public class iOSDevice : Device {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // Only owning wrappers delete the native object. Wrappers built by the factories and
         // accessors below pass false, so disposing them frees nothing native.
-        if (bg) {
-          // bg is inherited and cleared before the delete. base.Dispose then sees it
+        if (swigCMemOwn) {
+          // swigCMemOwn is inherited and cleared before the delete. base.Dispose then sees it
           // false and does not delete the same object a second time.
-          bg = false;
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iOSDevice(swigCPtr);
         }
         // The handle is zeroed even for non-owning wrappers, so later calls on this instance pass

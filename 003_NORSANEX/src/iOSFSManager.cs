@@ -36,7 +36,7 @@ public class iOSFSManager : FSManager {
   }
 
   /// <summary>
-  /// bg is not declared in this class, so it is the inherited flag. It is cleared before
+  /// swigCMemOwn is not declared in this class, so it is the inherited flag. It is cleared before
   /// the native delete. The delete therefore runs once even if Dispose is called again, and the
   /// later base.Dispose sees the object as not owned and does not delete it a second time.
   /// </summary>
@@ -45,8 +45,8 @@ public class iOSFSManager : FSManager {
     // instance, so the owned flag and handle are read and reset together.
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if(bg) {
-          bg = false;
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iOSFSManager(swigCPtr);
         }
         // The handle is zeroed whether or not this wrapper owned the object. A non-owning wrapper

@@ -32,8 +32,8 @@ public class iOSFSOperation : FSOperation {
       if(swigCPtr.Handle != IntPtr.Zero) {
         // The flag is the base class's ownership flag, shared along the chain, so whichever level
         // disposes first takes ownership of the delete.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iOSFSOperation(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -25,8 +25,8 @@ public class iOSFSOperationReadDirectory : iOSFSOperation {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iOSFSOperationReadDirectory(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

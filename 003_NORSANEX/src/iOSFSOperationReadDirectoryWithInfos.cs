@@ -25,8 +25,8 @@ public class iOSFSOperationReadDirectoryWithInfos : iOSFSOperation {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iOSFSOperationReadDirectoryWithInfos(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

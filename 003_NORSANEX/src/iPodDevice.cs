@@ -28,8 +28,8 @@ public class iPodDevice : Device {
       if (swigCPtr.Handle != IntPtr.Zero) {
         // Only a wrapper that owns its native object deletes it; clearing the flag first keeps a
         // repeated Dispose from deleting twice.
-        if (bg) {
-          bg = false;
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
           NORSANEXToolKitPINVOKE.delete_iPodDevice(swigCPtr);
         }
         // The handle is zeroed even when not owned, so later calls on this wrapper pass a null
