@@ -47,7 +47,7 @@ namespace DMFeedback.UI
 
         #region Members
 
-        private readonly Window _parentDmUpdatesWindow;
+        private readonly Window _feedbackWindow;
         /// <summary>
         /// A System.Timers.Timer, so Elapsed fires on a thread-pool thread and not on the UI
         /// thread.
@@ -346,7 +346,7 @@ namespace DMFeedback.UI
 
         public DMFeedbackWindowViewModel(Window dmFeedBackWindow, FeedbackTypes feedbackType = FeedbackTypes.Feedback)
         {
-            _parentDmUpdatesWindow = dmFeedBackWindow;
+            _feedbackWindow = dmFeedBackWindow;
             feedbackFrameworkGlobal.SendReportCompleted += FeedbackFrameworkOnSendReportCompleted;
             // Closing the application's main window cancels any send that is still running,
             // including one moved to the background.
@@ -521,7 +521,7 @@ namespace DMFeedback.UI
                 // attachments are cleared for next time.
                 SaveFormDetailed(true);
                 DMFeedbackWindowController.CurrentWindow = null;
-                Application.Current.Dispatcher.Invoke(new Action(() => _parentDmUpdatesWindow.Close()));
+                Application.Current.Dispatcher.Invoke(new Action(() => _feedbackWindow.Close()));
             }
             else
             {
@@ -560,14 +560,14 @@ namespace DMFeedback.UI
                                                                       // "Discard" saves as successful so no text is kept,
                                                                       // while the name and e-mail are still remembered.
                                                                       SaveFormDetailed(true);
-                                                                      _parentDmUpdatesWindow.Close();
+                                                                      _feedbackWindow.Close();
                                                                       break;
                                                                   case MessageBoxResult.Cancel:
                                                                       // "Save and close" keeps the text and files, flagged
                                                                       // as from-close, so no error message appears on
                                                                       // restore.
                                                                       SaveFormDetailed(true, true);
-                                                                      _parentDmUpdatesWindow.Close();
+                                                                      _feedbackWindow.Close();
                                                                       break;
                                                               }
                                                           }));
@@ -576,7 +576,7 @@ namespace DMFeedback.UI
                 {
                     Trace.TraceInformation("Send Feedback error in background");
                     SaveFormDetailed(false);
-                    Application.Current.Dispatcher.Invoke(new Action(() => _parentDmUpdatesWindow.Close()));
+                    Application.Current.Dispatcher.Invoke(new Action(() => _feedbackWindow.Close()));
                 }
             }
         }
@@ -841,8 +841,8 @@ namespace DMFeedback.UI
             Trace.TraceInformation("Send Feedback send to background");
             // This only hides the window. The send keeps running, and the controller keeps a
             // reference so the window can be found while it is hidden.
-            _parentDmUpdatesWindow.Hide();
-            DMFeedbackWindowController.CurrentWindow = _parentDmUpdatesWindow;
+            _feedbackWindow.Hide();
+            DMFeedbackWindowController.CurrentWindow = _feedbackWindow;
             _isInBackground = true;
         }
 
