@@ -70,7 +70,7 @@ namespace DMFeedback.UI
             } 
             // The default paste is cancelled; the view model command inserts the text instead.
             e.CancelCommand();
-            (DataContext as DMFeedbackWindowViewModel).ActivationCodePastedCommand.Execute(text);
+            (DataContext as DMFeedbackWindowViewModel).FeedbackTextPastedCommand.Execute(text);
         }
 
         /// <summary>

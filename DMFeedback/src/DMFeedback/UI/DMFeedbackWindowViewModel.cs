@@ -332,7 +332,7 @@ namespace DMFeedback.UI
         public ICommand AttachFileCommand { get; set; }
         public ICommand DeleteAttachedFileCommand { get; set; }
         public ICommand CloseInfoPopupCommand { get; set; }
-        public ICommand ActivationCodePastedCommand { get; set; }
+        public ICommand FeedbackTextPastedCommand { get; set; }
         public ICommand SaveFormCommand { get; set; }
         public ICommand SendInBackgroundCommand { get; set; }
         public ICommand ContentRenderedCommand { get; set; }
@@ -411,7 +411,7 @@ namespace DMFeedback.UI
             AttachFileCommand = new DelegateCommand(AttachFile);
             DeleteAttachedFileCommand = new DelegateCommand(DeleteAttachedFile);
             CloseInfoPopupCommand = new DelegateCommand(CloseInfoPopup);
-            ActivationCodePastedCommand = new DelegateCommand(ActivationCodePasted);
+            FeedbackTextPastedCommand = new DelegateCommand(FeedbackTextPasted);
             SaveFormCommand = new DelegateCommand(SaveForm);
             SendInBackgroundCommand = new DelegateCommand(SendInBackground);
             ContentRenderedCommand = new DelegateCommand(ContentRendered);
@@ -662,7 +662,7 @@ namespace DMFeedback.UI
             }
         }
 
-        private void ActivationCodePasted(object obj)
+        private void FeedbackTextPasted(object obj)
         {
             // Appends the pasted text and truncates to 10000 characters. For example, 9990
             // existing characters plus a 20-character paste keeps 10000.
