@@ -14,6 +14,7 @@ using System.Windows.Input;
 using DMFeedback.API;
 using DMFeedback.API.Args;
 using DMFeedback.Data;
+using DMFeedback.UI.Converters;
 using DMFeedback.UI.Localization;
 using DMFramework.UI.Common;
 using DMFramework.UI.Common.MVVM;
@@ -668,9 +669,9 @@ namespace DMFeedback.UI
             // existing characters plus a 20-character paste keeps 10000.
             var newText = FeedbackText + obj.ToString();
 
-            if (newText.Length > 10000)
+            if (newText.Length > TextLengthToSymbolsLeftConverter.MAX_SYMBOLS)
             {
-                newText = newText.Substring(0, 10000);
+                newText = newText.Substring(0, TextLengthToSymbolsLeftConverter.MAX_SYMBOLS);
             }
 
             FeedbackText = newText;

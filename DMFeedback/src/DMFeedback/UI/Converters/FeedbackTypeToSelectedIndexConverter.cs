@@ -13,13 +13,13 @@ namespace DMFeedback.UI.Converters
             // The combo box indices start at enum value 3, so value 3 maps to index 0 and value 5
             // to index 2.
             var type = (FeedbackTypes) value;
-            return (int) type - 3;
+            return (int) type - (int) FeedbackTypes.Feedback;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
             // Inverse of Convert: adds the same offset of 3 back.
-            var selectedValue = System.Convert.ToInt32(value) + 3;
+            var selectedValue = System.Convert.ToInt32(value) + (int) FeedbackTypes.Feedback;
             return (FeedbackTypes)selectedValue;
         }
         #endregion
