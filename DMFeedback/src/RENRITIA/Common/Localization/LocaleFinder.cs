@@ -51,12 +51,12 @@ namespace RENRITIA.Common.Localization
                     // "de" to "de-at".
                     foreach (var resource in manifestResourceNames)
                     {
-                        var x = resource.Replace(string.Format("{0}.", assemblyName), string.Empty);
+                        var resourceLocale = resource.Replace(string.Format("{0}.", assemblyName), string.Empty);
                         // Assumes every resource name leaves at least five characters after the
                         // prefix is removed; a shorter name throws here.
-                        if (x.Substring(0, 2) == assemblyLocal)
+                        if (resourceLocale.Substring(0, 2) == assemblyLocal)
                         {
-                            locale = x.Substring(0, 5);
+                            locale = resourceLocale.Substring(0, 5);
                             break;
                         }
                     }
