@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace System.Collections
 {
-    public static class IListExtenstion
+    public static class IListExtension
     {
         public static List<T> ToList<T>(this IList source)
         {
