@@ -70,10 +70,10 @@ public class Int64_Contact_ObjectMap : ObjectMapBase<long, Contact> , IDisposabl
   }
 
   protected Contact _objectForKey(long key) {
-    IntPtr tmp = NORSANEXToolKitPINVOKE.Int64_Contact_ObjectMap__objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_Contact_ObjectMap__objectForKey(swigCPtr, key);
     // The wrapper does not own the contact, so it stays valid only while this map keeps that
     // entry; a missing key gives null.
-    return (tmp == IntPtr.Zero) ? null : new Contact(tmp, false);
+    return (cPtr == IntPtr.Zero) ? null : new Contact(cPtr, false);
   }
 
   public void setObjectForKey(Contact arg0, long key) {

@@ -71,10 +71,10 @@ public class Int64_INoteDocument_ObjectMap : ObjectMapBase<long, INoteDocument> 
   }
 
   protected INoteDocument _objectForKey(long key) {
-    IntPtr tmp = NORSANEXToolKitPINVOKE.Int64_INoteDocument_ObjectMap__objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_INoteDocument_ObjectMap__objectForKey(swigCPtr, key);
     // Borrowed, not owned: the note stays valid only while this map holds it, and an unknown key
     // returns null.
-    return (tmp == IntPtr.Zero) ? null : new INoteDocument(tmp, false);
+    return (cPtr == IntPtr.Zero) ? null : new INoteDocument(cPtr, false);
   }
 
   public void setObjectForKey(INoteDocument arg0, long key) {

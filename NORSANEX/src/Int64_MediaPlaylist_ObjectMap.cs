@@ -71,10 +71,10 @@ public class Int64_MediaPlaylist_ObjectMap : ObjectMapBase<long, MediaPlaylist> 
   }
 
   protected MediaPlaylist _objectForKey(long key) {
-    IntPtr tmp = NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_ObjectMap__objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_MediaPlaylist_ObjectMap__objectForKey(swigCPtr, key);
     // The returned playlist is a borrowed view into the map and is invalid once the entry is
     // removed or the map is freed; null means no entry.
-    return (tmp == IntPtr.Zero) ? null : new MediaPlaylist(tmp, false);
+    return (cPtr == IntPtr.Zero) ? null : new MediaPlaylist(cPtr, false);
   }
 
   public void setObjectForKey(MediaPlaylist arg0, long key) {

@@ -71,10 +71,10 @@ public class Int64_MediaTrack_ObjectMap : ObjectMapBase<long, MediaTrack> , IDis
   }
 
   protected MediaTrack _objectForKey(long key) {
-    IntPtr tmp = NORSANEXToolKitPINVOKE.Int64_MediaTrack_ObjectMap__objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_MediaTrack_ObjectMap__objectForKey(swigCPtr, key);
     // The track wrapper does not own its memory, so it must not outlive the map entry; a missing
     // key gives null.
-    return (tmp == IntPtr.Zero) ? null : new MediaTrack(tmp, false);
+    return (cPtr == IntPtr.Zero) ? null : new MediaTrack(cPtr, false);
   }
 
   public void setObjectForKey(MediaTrack arg0, long key) {

@@ -70,10 +70,10 @@ public class Int64_Message_ObjectMap : ObjectMapBase<long, Message> , IDisposabl
   }
 
   protected Message _objectForKey(long key) {
-    IntPtr tmp = NORSANEXToolKitPINVOKE.Int64_Message_ObjectMap__objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_Message_ObjectMap__objectForKey(swigCPtr, key);
     // A borrowed view: valid only while the map keeps this message, and null when the key is
     // absent.
-    return (tmp == IntPtr.Zero) ? null : new Message(tmp, false);
+    return (cPtr == IntPtr.Zero) ? null : new Message(cPtr, false);
   }
 
   public void setObjectForKey(Message arg0, long key) {

@@ -71,10 +71,10 @@ public class Int64_PhotoAlbum_ObjectMap : ObjectMapBase<long, PhotoAlbum> , IDis
   }
 
   protected PhotoAlbum _objectForKey(long key) {
-    IntPtr tmp = NORSANEXToolKitPINVOKE.Int64_PhotoAlbum_ObjectMap__objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_PhotoAlbum_ObjectMap__objectForKey(swigCPtr, key);
     // The album is not owned by the wrapper and becomes invalid when its entry or the map goes
     // away; null means no entry.
-    return (tmp == IntPtr.Zero) ? null : new PhotoAlbum(tmp, false);
+    return (cPtr == IntPtr.Zero) ? null : new PhotoAlbum(cPtr, false);
   }
 
   public void setObjectForKey(PhotoAlbum arg0, long key) {

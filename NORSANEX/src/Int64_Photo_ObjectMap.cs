@@ -68,10 +68,10 @@ public class Int64_Photo_ObjectMap : ObjectMapBase<long, Photo> , IDisposable {
   }
 
   protected Photo _objectForKey(long key) {
-    IntPtr tmp = NORSANEXToolKitPINVOKE.Int64_Photo_ObjectMap__objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_Photo_ObjectMap__objectForKey(swigCPtr, key);
     // The photo is borrowed from the map and must not be used after the entry is removed; null
     // means no entry.
-    return (tmp == IntPtr.Zero) ? null : new Photo(tmp, false);
+    return (cPtr == IntPtr.Zero) ? null : new Photo(cPtr, false);
   }
 
   public void setObjectForKey(Photo arg0, long key) {

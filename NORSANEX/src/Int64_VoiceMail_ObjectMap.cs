@@ -70,10 +70,10 @@ public class Int64_VoiceMail_ObjectMap : ObjectMapBase<long, VoiceMail> , IDispo
   }
 
   protected VoiceMail _objectForKey(long key) {
-    IntPtr tmp = NORSANEXToolKitPINVOKE.Int64_VoiceMail_ObjectMap__objectForKey(swigCPtr, key);
+    IntPtr cPtr = NORSANEXToolKitPINVOKE.Int64_VoiceMail_ObjectMap__objectForKey(swigCPtr, key);
     // The voicemail wrapper does not own its memory and is valid only while the map holds the
     // entry; a missing key gives null.
-    return (tmp == IntPtr.Zero) ? null : new VoiceMail(tmp, false);
+    return (cPtr == IntPtr.Zero) ? null : new VoiceMail(cPtr, false);
   }
 
   public void setObjectForKey(VoiceMail arg0, long key) {

@@ -89,7 +89,7 @@ public class MediaPlaylist : BasicObject, IDatasetObject {
 	  			System.Diagnostics.Trace.TraceWarning("This MediaPlaylist object has not SWIG Hadle...(returninfg an empty array)");
 				return new System.Collections.Generic.List<MediaTrack>();
 	        }
-		    System.Collections.Generic.List<MediaTrack> l = new System.Collections.Generic.List<MediaTrack>();
+		    System.Collections.Generic.List<MediaTrack> playlistTracks = new System.Collections.Generic.List<MediaTrack>();
 	        MediaTrack track;
 	        // PhysicalOrder is 1-based. For three tracks it runs 1, 2, 3, following the native
 	        // order.
@@ -100,10 +100,10 @@ public class MediaPlaylist : BasicObject, IDatasetObject {
 				track = new MediaTrack(t);
 				track.Playlist = this;
 				track.PhysicalOrder = i;
-				l.Add( track );
+				playlistTracks.Add( track );
 				i++;
 			}
-	    return l;
+	    return playlistTracks;
 	  	} 
   	}
 

@@ -68,8 +68,8 @@ public abstract class ObjectVectorBase<T> : IEnumerable, IEnumerator where T : c
 
   public virtual List<T> ToList() {
     var list = new List<T>();
-    foreach(T ver in this) {
-      list.Add(ver);
+    foreach(T item in this) {
+      list.Add(item);
     }
     return list;
   }

@@ -60,12 +60,12 @@ namespace System.Drawing
                     {
                         // FromHandle does not own the handle, so the icon is cloned before
                         // DestroyIcon releases the native icon; the clone stays valid.
-                        var ib = System.Drawing.Icon.FromHandle(pt);
-                        ib = ib.Clone() as System.Drawing.Icon;
+                        var icon = System.Drawing.Icon.FromHandle(pt);
+                        icon = icon.Clone() as System.Drawing.Icon;
                         NORSANEX.Interop.User32.DestroyIcon(pt);
 
-                        if (ib != null)
-                            output.Add(ib);
+                        if (icon != null)
+                            output.Add(icon);
                     }
                 }
             }
@@ -95,12 +95,12 @@ namespace System.Drawing
                 {
                     if (pt != IntPtr.Zero)
                     {
-                        var ib = System.Drawing.Icon.FromHandle(pt);
-                        ib = ib.Clone() as System.Drawing.Icon;
+                        var icon = System.Drawing.Icon.FromHandle(pt);
+                        icon = icon.Clone() as System.Drawing.Icon;
                         NORSANEX.Interop.User32.DestroyIcon(pt);
 
-                        if (ib != null && ib.Height != 0 && ib.Width != 0)
-                            smallIcons.Add(ib);
+                        if (icon != null && icon.Height != 0 && icon.Width != 0)
+                            smallIcons.Add(icon);
                     }
                 }
 
@@ -108,12 +108,12 @@ namespace System.Drawing
                 {
                     if (pt != IntPtr.Zero)
                     {
-                        var ib = System.Drawing.Icon.FromHandle(pt);
-                        ib = ib.Clone() as System.Drawing.Icon;
+                        var icon = System.Drawing.Icon.FromHandle(pt);
+                        icon = icon.Clone() as System.Drawing.Icon;
                         NORSANEX.Interop.User32.DestroyIcon(pt);
 
-                        if (ib != null && ib.Height != 0 && ib.Width != 0)
-                            largeIcons.Add(ib);
+                        if (icon != null && icon.Height != 0 && icon.Width != 0)
+                            largeIcons.Add(icon);
                     }
                 }
 
