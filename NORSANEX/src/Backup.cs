@@ -933,7 +933,7 @@ public class Backup : BasicObject, IDatasetObject {
   /// </summary>
   public UInt64            Size                         { get {
                                                           if (_Size == 0)
-                                                            _Size = (UInt64)NORSANEXToolKit.itemSize(ITunesBackupPath);
+                                                            _Size = NORSANEXToolKit.itemSize(ITunesBackupPath);
                                                           return _Size; }}
   /// <summary>
   /// The formatted text is built from the cached Size once, and it is never rebuilt after that.

@@ -55,7 +55,7 @@ public class Contact : BasicObject {
   }
 
   public Kind ContactKind {
-    get { return HasSwigHandle() ? kind() : (Kind)0; }
+    get { return HasSwigHandle() ? kind() : Kind.KindPerson; }
   }
 
 }

@@ -129,7 +129,7 @@ public class ContactDetail : BasicObject {
   }
 
   public Int64 Uid {
-    get { return HasSwigHandle() ? uid() : (Int64)0; }
+    get { return HasSwigHandle() ? uid() : 0; }
   }
 
   public Kind ContactDetailKind {

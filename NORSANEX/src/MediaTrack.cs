@@ -97,7 +97,7 @@ namespace NORSANEX {
     public uint TrackNumber {
       get {
         if (_TrackNumber == null) {
-          _TrackNumber = (uint)(HasSwigHandle() ? this.trackNumber() : 0);
+          _TrackNumber = HasSwigHandle() ? this.trackNumber() : 0;
         }
         return _TrackNumber.Value;
       }
@@ -109,7 +109,7 @@ namespace NORSANEX {
     public uint TrackCount {
       get {
         if (_TrackCount == null) {
-          _TrackCount = (uint)(HasSwigHandle() ? this.trackCount() : 0);
+          _TrackCount = HasSwigHandle() ? this.trackCount() : 0;
         }
         return _TrackCount.Value;
       }
@@ -121,7 +121,7 @@ namespace NORSANEX {
     public uint DiscNumber {
       get {
         if (_DiscNumber == null) {
-          _DiscNumber = (uint)(HasSwigHandle() ? this.discNumber() : 0);
+          _DiscNumber = HasSwigHandle() ? this.discNumber() : 0;
         }
         return _DiscNumber.Value;
       }
@@ -133,7 +133,7 @@ namespace NORSANEX {
     public uint DiscCount {
       get {
         if (_DiscCount == null) {
-          _DiscCount = (uint)(HasSwigHandle() ? this.discCount() : 0);
+          _DiscCount = HasSwigHandle() ? this.discCount() : 0;
         }
         return _DiscCount.Value;
       }
@@ -147,7 +147,7 @@ namespace NORSANEX {
         if (_Rating == null) {
           // The native rating is divided by 20 and truncated. For example, 100 gives 5, 60 gives 3
           // and 50 gives 2. The setter stores the already-scaled value.
-          _Rating = (uint)(HasSwigHandle() ? this.rating() / 20 : 0);
+          _Rating = HasSwigHandle() ? this.rating() / 20 : 0;
         }
         return _Rating.Value;
       }
@@ -159,7 +159,7 @@ namespace NORSANEX {
     public uint PlayCount {
       get {
         if (_PlayCount == null) {
-          _PlayCount = (uint)(HasSwigHandle() ? this.playCount() : 0);
+          _PlayCount = HasSwigHandle() ? this.playCount() : 0;
         }
         return _PlayCount.Value;
       }
@@ -171,7 +171,7 @@ namespace NORSANEX {
     public uint SkipCount {
       get {
         if (_SkipCount == null) {
-          _SkipCount = (uint)(HasSwigHandle() ? this.skipCount() : 0);
+          _SkipCount = HasSwigHandle() ? this.skipCount() : 0;
         }
         return _SkipCount.Value;
       }
@@ -183,7 +183,7 @@ namespace NORSANEX {
     public uint Bpm {
       get {
         if (_Bpm == null) {
-          _Bpm = (uint)(HasSwigHandle() ? this.bpm() : 0);
+          _Bpm = HasSwigHandle() ? this.bpm() : 0;
         }
         return _Bpm.Value;
       }
@@ -196,7 +196,7 @@ namespace NORSANEX {
       get {
         if (_MediaTrackKind == null) {
           // The raw native value is cast without validation, so bits outside the enum are kept.
-          _MediaTrackKind = (Kind)(HasSwigHandle() ? this.kind() : 0);
+          _MediaTrackKind = HasSwigHandle() ? this.kind() : Kind.KindUnknown;
         }
         return _MediaTrackKind.Value;
       }
@@ -208,7 +208,7 @@ namespace NORSANEX {
     public ulong Length {
       get {
         if (_Length == null) {
-          _Length = (ulong)(HasSwigHandle() ? this.length() : 0);
+          _Length = HasSwigHandle() ? this.length() : 0;
         }
         return _Length.Value;
       }
@@ -220,7 +220,7 @@ namespace NORSANEX {
     public ulong Size {
       get {
         if (_Size == null) {
-          _Size = (ulong)(HasSwigHandle() ? this.size() : 0);
+          _Size = HasSwigHandle() ? this.size() : 0;
         }
         return _Size.Value;
       }
@@ -232,7 +232,7 @@ namespace NORSANEX {
     public ulong StartTime {
       get {
         if (_StartTime == null) {
-          _StartTime = (ulong)(HasSwigHandle() ? this.startTime() : 0);
+          _StartTime = HasSwigHandle() ? this.startTime() : 0;
         }
         return _StartTime.Value;
       }
@@ -244,7 +244,7 @@ namespace NORSANEX {
     public ulong StopTime {
       get {
         if (_StopTime == null) {
-          _StopTime = (ulong)(HasSwigHandle() ? this.stopTime() : 0);
+          _StopTime = HasSwigHandle() ? this.stopTime() : 0;
         }
         return _StopTime.Value;
       }

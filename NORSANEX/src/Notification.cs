@@ -41,7 +41,7 @@ public class Notification : IDisposable {
     var basicObject = UserInfo[key] as BasicObject;
     if (basicObject == null)
       return false;
-    UserInfo[key] = (object)basicObject.convertToType<StringObject>().value();
+    UserInfo[key] = basicObject.convertToType<StringObject>().value();
     return true;
   }
 
@@ -55,7 +55,7 @@ public class Notification : IDisposable {
     var basicObject = UserInfo[key] as BasicObject;
     if (basicObject == null)
       return false;
-    UserInfo[key] = (object)basicObject.convertToType<T>();
+    UserInfo[key] = basicObject.convertToType<T>();
     return true;
   }
 

@@ -63,7 +63,7 @@ namespace NORSANEX
                                     null, new Type[0], null);
 
                         // remember the non-public and public constructor modes are mutually exclusive!
-                        if (info == (ConstructorInfo)null)
+                        if (info == null)
                             throw new Exception("Cannot get constructor for child class of Singleton");
                         if (info.IsPublic)
                             throw new Exception("Constructor of Singleton class must not be public");
