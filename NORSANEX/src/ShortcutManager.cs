@@ -61,8 +61,8 @@ public class ShortcutManager : DatasetManager {
   }
 
   /// <summary>
-  /// Shortcuts and the event stay unchanged when the map is null or empty, so removing the last
-  /// shortcut leaves the old array in place and raises no event.
+  /// Shortcuts and the event stay unchanged only when the map is null; an empty map, as after
+  /// removing the last shortcut, empties the array and raises the event.
   /// </summary>
   protected void LoadShortcuts() {
     // The result is discarded; the fetch is run first so the shortcuts() call below reads a filled
@@ -73,7 +73,7 @@ public class ShortcutManager : DatasetManager {
     if (shortcutMap == null) return;
 
     Dictionary<string, Shortcut> shortcutDictionary = shortcutMap.ToDictionary();
-    if (shortcutDictionary == null || shortcutDictionary.Count == 0) return;
+    if (shortcutDictionary == null) return;
 
     Shortcuts = shortcutDictionary.Values.ToArray();
 

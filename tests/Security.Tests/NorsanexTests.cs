@@ -129,6 +129,17 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void RemovingTheLastShortcutEmptiesTheListAndTellsListeners()
+        {
+            var shortcutManager = ShortcutManager.GetInstance();
+            Shortcut[] heard = null;
+            shortcutManager.ShortcutsChanged += shortcuts => heard = shortcuts;
+            shortcutManager.RemoveShortcut("https://last.example");
+            Assert.Empty(shortcutManager.Shortcuts);
+            Assert.Same(shortcutManager.Shortcuts, heard);
+        }
+
+        [Fact]
         public void PortableDevicesAreListedOnRefresh()
         {
             var devices = new PortableDeviceCollection();
