@@ -2,7 +2,6 @@
 // the attached devices are the ids listed, separated by ';', in the PortableDeviceIds appSetting.
 using System;
 using System.Configuration;
-using System.Runtime.CompilerServices;
 
 namespace PortableDeviceApiLib
 {
@@ -16,18 +15,20 @@ namespace PortableDeviceApiLib
         }
 
         /// <summary>
-        /// Two-call form: called with a count smaller than the number of devices, it only sets the
-        /// count; called again with room for all of them, it writes the ids into the array that
-        /// pPnPDeviceIDs is the first element of.
+        /// The id array is declared as an array of strings, so it can be null: a null array sets the
+        /// count to the number of devices; an array gets as many ids as the count says it holds, and
+        /// the count is set to the number written.
         /// </summary>
-        public void GetDevices(ref string pPnPDeviceIDs, ref uint pcPnPDeviceIDs)
+        public void GetDevices(string[] pPnPDeviceIDs, ref uint pcPnPDeviceIDs)
         {
-            if (pcPnPDeviceIDs >= _deviceIds.Length)
+            if (pPnPDeviceIDs == null)
             {
-                for (int i = 0; i < _deviceIds.Length; i++)
-                    Unsafe.Add(ref pPnPDeviceIDs, i) = _deviceIds[i];
+                pcPnPDeviceIDs = (uint)_deviceIds.Length;
+                return;
             }
-            pcPnPDeviceIDs = (uint)_deviceIds.Length;
+            uint written = Math.Min(pcPnPDeviceIDs, (uint)_deviceIds.Length);
+            Array.Copy(_deviceIds, pPnPDeviceIDs, written);
+            pcPnPDeviceIDs = written;
         }
     }
 }

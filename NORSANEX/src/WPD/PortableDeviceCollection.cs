@@ -22,12 +22,12 @@ namespace NORSANEX.WPD
             _deviceManager.RefreshDeviceList();
             Clear();
 
-            // One element, so deviceIds[0] is a valid ref for the sizing call.
-            var deviceIds = new string[1];
-            uint count = 1;
+            // No array and a zero count, so the sizing call returns the number of all devices.
+            string[] deviceIds = null;
+            uint count = 0;
 
             // First call retrieves the number of devices
-            _deviceManager.GetDevices(ref deviceIds[0], ref count);
+            _deviceManager.GetDevices(deviceIds, ref count);
             // With no devices, the collection is left empty.
             if (count == 0)
             {
@@ -35,7 +35,7 @@ namespace NORSANEX.WPD
             }
             deviceIds=new string[count];
              //now call the device again with an actual pointer
-            _deviceManager.GetDevices(ref deviceIds[0], ref count);
+            _deviceManager.GetDevices(deviceIds, ref count);
 
             foreach (string deviceId in deviceIds)
             {
